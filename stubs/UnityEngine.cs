@@ -1,0 +1,7 @@
+// Stands in for Unity.
+namespace UnityEngine
+{
+	public class MonoBehaviour
+	{
+	}
+}
